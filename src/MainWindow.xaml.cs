@@ -1,0 +1,42 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using XamDataGridExample.View;
+
+namespace XamDataGridExample  
+{
+    /// <summary>
+    /// Interaction logic for MainWindow.xaml
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        /// <summary>
+        /// Bound from XAML through the DataContext set in the constructor; its parameter is
+        /// expected to be a TextBox.
+        /// </summary>
+        public ICommand OpenFCmn { get; set; }
+        
+        public MainWindow()
+        {
+            InitializeComponent();
+            DataContext = this;
+            OpenFCmn = new Base.RelayCommand(OpenFCmn_OnClick);
+        }
+
+        private void OpenFCmn_OnClick(object obj)
+        {
+            // The cast throws if the command parameter is not a TextBox.
+            var tb = (TextBox)obj;
+            // Each execution attaches another handler, so running the command twice shows two
+            // messages per key.
+            tb.KeyDown += TbOnKeyDown;
+        }
+
+        private void TbOnKeyDown(object sender, KeyEventArgs keyEventArgs)
+        {
+            MessageBox.Show(keyEventArgs.Key.ToString());
+            // Marking the key handled stops it from reaching the text box.
+            keyEventArgs.Handled = true;
+        }
+    }
+}
