@@ -27,8 +27,7 @@ namespace XamDataGridExample
         {
             // The cast throws if the command parameter is not a TextBox.
             var tb = (TextBox)obj;
-            // Each execution attaches another handler, so running the command twice shows two
-            // messages per key.
+            tb.KeyDown -= TbOnKeyDown;
             tb.KeyDown += TbOnKeyDown;
         }
 
