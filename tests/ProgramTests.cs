@@ -10,7 +10,7 @@ namespace XamDataGridExample.Tests
     public class ProgramTests
     {
         [Fact]
-        public void GridPairsEveryProjectWithEveryOrder()
+        public void GridPairsEveryProjectWithEveryOrderAndStoresCheckBoxEdits()
         {
             var vm = new AnotherViewModel();
             var names = Enumerable.Range(1, 10).Reverse().Select(i => $"Order {i}").ToList();
@@ -24,6 +24,14 @@ namespace XamDataGridExample.Tests
             var bridge = vm.AllProjects.Single(p => p.Name == "New Bridge");
             Assert.Equal(new[] { false, false, false, true, true, true, true, true, true, true },
                 bridge.OrdersCollection.Select(o => o.Allowed));
+
+            var cell = bridge.OrdersCollection[0];
+            var changed = new List<string>();
+            cell.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+            cell.Allowed = true;
+            cell.Allowed = true;
+            Assert.True(cell.Allowed);
+            Assert.Equal(new[] { nameof(OrdersToBools.Allowed) }, changed);
         }
 
         [Fact]

@@ -39,9 +39,7 @@ namespace XamDataGridExample.View
         public bool Allowed
         {
             get => _allowed;
-            // Private setter, so grid edits to the checkbox cannot be written back through this
-            // property.
-            private set
+            set
             {
                 if (_allowed == value) return;
                 _allowed = value;
