@@ -19,8 +19,8 @@ namespace XamDataGridExample
         public MainWindow()
         {
             InitializeComponent();
-            DataContext = this;
             OpenFCmn = new Base.RelayCommand(OpenFCmn_OnClick);
+            DataContext = this;
         }
 
         private void OpenFCmn_OnClick(object obj)
