@@ -1,9 +1,11 @@
 // Stand-in for Infragistics' DataPresenterBase: shows DataSource on WPF's own DataGrid, with one
-// column for each field that FieldLayoutInitialized adds to the layout.
+// column for each field that FieldLayoutInitialized adds to the layout and one for each public
+// property of the records; a property that holds a list shows its records in a grid in the cell.
 using System;
 using System.Collections;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Data;
 using Infragistics.Windows.DataPresenter.Events;
 
 namespace Infragistics.Windows.DataPresenter
@@ -36,7 +38,8 @@ namespace Infragistics.Windows.DataPresenter
             if (!IsInitialized || DataSource == null) return;
             var layout = new FieldLayout();
             FieldLayoutInitialized?.Invoke(this, new FieldLayoutInitializedEventArgs(layout));
-            var grid = new DataGrid { AutoGenerateColumns = false, ItemsSource = DataSource };
+            var grid = new DataGrid();
+            grid.AutoGeneratingColumn += ShowListInCell;
             foreach (var field in layout.Fields)
             {
                 var column = field.Settings.EditAsType == typeof(bool)
@@ -47,7 +50,20 @@ namespace Infragistics.Windows.DataPresenter
                 if (field.Width.HasValue) column.Width = field.Width.Value.Length;
                 grid.Columns.Add(column);
             }
+            grid.ItemsSource = DataSource;
             Content = grid;
+        }
+
+        private static void ShowListInCell(object sender, DataGridAutoGeneratingColumnEventArgs e)
+        {
+            if (e.PropertyType == typeof(string) || !typeof(IEnumerable).IsAssignableFrom(e.PropertyType)) return;
+            var records = new FrameworkElementFactory(typeof(DataGrid));
+            records.SetBinding(ItemsControl.ItemsSourceProperty, new Binding(e.PropertyName));
+            e.Column = new DataGridTemplateColumn
+            {
+                Header = e.Column.Header,
+                CellTemplate = new DataTemplate { VisualTree = records }
+            };
         }
     }
 }
