@@ -24,6 +24,7 @@ namespace XamDataGridExample.Tests
             var bridge = vm.AllProjects.Single(p => p.Name == "New Bridge");
             Assert.Equal(new[] { false, false, false, true, true, true, true, true, true, true },
                 bridge.OrdersCollection.Select(o => o.Allowed));
+            Assert.Equal("F544440000O7", bridge.Orders[6].Number);
 
             var cell = bridge.OrdersCollection[0];
             var changed = new List<string>();

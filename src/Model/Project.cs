@@ -10,10 +10,12 @@ namespace XamDataGridExample.Model
         public List<Order> Orders { get; set; }
         public bool IsSelected { get; set; }
         /// <summary>
-        /// The argument gives how many orders to create, with Ids running from 1 to that count.
+        /// The first argument gives how many orders to create, with Ids running from 1 to that
+        /// count; the second is the project number that prefixes each order number.
         /// </summary>
-        public Project(int number)
+        public Project(int number, string projectNumber)
         {
+            Number = projectNumber;
             Orders = new List<Order>();
             for (var i = 1; i <= number; i++)
             {

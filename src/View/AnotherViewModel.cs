@@ -27,11 +27,11 @@ namespace XamDataGridExample.View
             // be filled before the projects are created.
             AllProjects = new ObservableCollection<ProjectViewModel>
             {
-                new ProjectViewModel(new Project(2) { Id = 1, Name = "Building new Scho", Number = "S42200", IsSelected = false }, this),
-                new ProjectViewModel(new Project(4) { Id = 2, Name = "Repairing old building", Number = "R00023220", IsSelected = false }, this),
-                new ProjectViewModel(new Project(7) { Id = 3, Name = "New Bridge", Number = "F544440000", IsSelected = false }, this),
-                new ProjectViewModel(new Project(3) { Id = 4, Name = "Expanding office", Number = "O883333333", IsSelected = false }, this),
-                new ProjectViewModel(new Project(5) { Id = 5, Name = "New house", Number = "FH55555999", IsSelected = false }, this)
+                new ProjectViewModel(new Project(2, "S42200") { Id = 1, Name = "Building new Scho", IsSelected = false }, this),
+                new ProjectViewModel(new Project(4, "R00023220") { Id = 2, Name = "Repairing old building", IsSelected = false }, this),
+                new ProjectViewModel(new Project(7, "F544440000") { Id = 3, Name = "New Bridge", IsSelected = false }, this),
+                new ProjectViewModel(new Project(3, "O883333333") { Id = 4, Name = "Expanding office", IsSelected = false }, this),
+                new ProjectViewModel(new Project(5, "FH55555999") { Id = 5, Name = "New house", IsSelected = false }, this)
             };
         }
     }
