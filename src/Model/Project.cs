@@ -10,14 +10,14 @@ namespace XamDataGridExample.Model
         public List<Order> Orders { get; set; }
         public bool IsSelected { get; set; }
         /// <summary>
-        /// The first argument gives how many orders to create, with Ids running from 1 to that
-        /// count; the second is the project number that prefixes each order number.
+        /// Creates orderCount orders, with Ids running from 1 to orderCount; the project number
+        /// prefixes each order number.
         /// </summary>
-        public Project(int number, string projectNumber)
+        public Project(int orderCount, string projectNumber)
         {
             Number = projectNumber;
             Orders = new List<Order>();
-            for (var i = 1; i <= number; i++)
+            for (var i = 1; i <= orderCount; i++)
             {
                 Orders.Add(new Order
                 {
