@@ -1,8 +1,7 @@
 using System.Diagnostics;
 using System.Linq;
 using XamDataGridExample.Base;
-using Order = XamDataGridExample.Model.Order;
-using Project = XamDataGridExample.Model.Project;
+using XamDataGridExample.Model;
 
 namespace XamDataGridExample.View
 {
