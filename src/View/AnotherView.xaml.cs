@@ -17,8 +17,8 @@ namespace XamDataGridExample.View
         
         public AnotherView()
         {
-            DataContext = new AnotherViewModel();
-            AnotherVm = (AnotherViewModel)DataContext;
+            AnotherVm = new AnotherViewModel();
+            DataContext = AnotherVm;
             InitializeComponent();
         }
 
