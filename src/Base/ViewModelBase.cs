@@ -29,8 +29,7 @@ namespace XamDataGridExample.Base
             // delegate even if a handler is removed in between.
             var propertyChangedEvent = PropertyChanged;
             if (propertyChangedEvent == null) return;
-            var e = new PropertyChangedEventArgs(propertyName);
-            propertyChangedEvent(this, e);
+            propertyChangedEvent(this, new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>
@@ -47,8 +46,7 @@ namespace XamDataGridExample.Base
             }
              
             // Only writes a message and does not throw, so notification still goes ahead.
-            string msg = "Invalid property name: " + propertyName;
-            Debug.WriteLine(msg);
+            Debug.WriteLine("Invalid property name: " + propertyName);
         }
 
         #endregion // INotifyPropertyChanged
