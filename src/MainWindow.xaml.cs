@@ -14,16 +14,16 @@ namespace XamDataGridExample
         /// Bound from XAML through the DataContext set in the constructor; its parameter is
         /// expected to be a TextBox.
         /// </summary>
-        public ICommand OpenFCmn { get; set; }
+        public ICommand EchoKeysCommand { get; set; }
         
         public MainWindow()
         {
             InitializeComponent();
-            OpenFCmn = new Base.RelayCommand(OpenFCmn_OnClick);
+            EchoKeysCommand = new Base.RelayCommand(EchoKeysCommand_OnClick);
             DataContext = this;
         }
 
-        private void OpenFCmn_OnClick(object obj)
+        private void EchoKeysCommand_OnClick(object obj)
         {
             // The cast throws if the command parameter is not a TextBox.
             var tb = (TextBox)obj;
